@@ -2,8 +2,8 @@ using System;
 
 namespace HelloWorld {
 	class Program {
-		static int prevX;
-		static int prevY;
+		static int scvX;
+		static int scvY;
 		static void Main(string[] args) {
 			while (true) {
 				Console.Write("x좌표 : ");
@@ -16,29 +16,29 @@ namespace HelloWorld {
 		}
 
 		static string Move(int x, int y) {
-			Console.WriteLine($"scv가 ({prevX}, {prevY})에서 ({x}, {y})로 이동합니다.");
+			Console.WriteLine($"scv가 ({scvX}, {scvY})에서 ({x}, {y})로 이동합니다.");
 
-			while (x > prevX) {
-				Console.WriteLine($"({++prevX}, {prevY})");
+			while (x > scvX) {
+				Console.WriteLine($"({++scvX}, {scvY})");
 			}
-			while (x < prevX) {
-				Console.WriteLine($"({--prevX}, {prevY})");
+			while (x < scvX) {
+				Console.WriteLine($"({--scvX}, {scvY})");
 			}
-			while (y > prevY) {
-				Console.WriteLine($"({prevX}, {++prevY})");
+			while (y > scvY) {
+				Console.WriteLine($"({scvX}, {++scvY})");
 			}
-			while (y < prevY) {
-				Console.WriteLine($"({prevX}, {--prevY})");
+			while (y < scvY) {
+				Console.WriteLine($"({scvX}, {--scvY})");
 			}
 
 			Console.WriteLine("이동을 완료했습니다.");
 
-			if (prevX == 3 && prevY == 4) {
+			if (scvX == 3 && scvY == 4) {
 				Console.WriteLine($"현재좌표 ({x}, {y})");
 				Console.WriteLine("미네랄을 채취합니다.");
 				return "미네랄";
 
-			} else if (prevX == -4 && prevY == 0) {
+			} else if (scvX == -4 && scvY == 0) {
 				Console.WriteLine($"현재좌표 ({x}, {y})");
 				Console.WriteLine("가스를 채취합니다.");
 				return "가스";
